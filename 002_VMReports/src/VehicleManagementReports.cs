@@ -1,0 +1,51 @@
+using VMReports.VehicleManagementDataSetTableAdapters;
+using CrystalDecisions.CrystalReports.Engine;
+
+
+
+
+namespace VMReports 
+{
+    /// <summary>
+    /// Loads every Vehicle row into a new dataset on each read of DataVehicle.
+    /// </summary>
+    class VehicleReport
+    {
+        VehicleTableAdapter vtableAdapter = new VehicleTableAdapter();
+        public VehicleManagementDataSet DataVehicle
+        {
+            get
+            {
+                // A new dataset on each get means each report binding reads a fresh copy of the
+                // table.
+                VehicleManagementDataSet r_Data = new VehicleManagementDataSet();
+                {
+                    vtableAdapter.Fill(r_Data.Vehicle);
+                    return r_Data;
+                }
+            }
+        }
+    }
+
+    public class VehicleReportBinder
+    {
+        ReportDocument rVehicleReportDocument = new ReportDocument();
+
+
+        VehicleReport VehicleDetailsDataSet = new VehicleReport();
+
+        /// <summary>
+        /// Reading DataVehicle here queries the database each time this method is called.
+        /// </summary>
+        public ReportDocument VehicleReportRecords()
+        {
+            
+            rVehicleReportDocument.Load("Crystal Reports/rVehiclesNotInUse.rpt");
+            rVehicleReportDocument.Load("Crystal Reports/rVehiclesOutOnHire.rpt");
+
+            rVehicleReportDocument.SetDataSource(VehicleDetailsDataSet.DataVehicle);
+
+            return rVehicleReportDocument;
+        }
+    }
+}

@@ -85,6 +85,10 @@ namespace VM1 {
             base.Tables.Add(this.tableP11d);
             this.tableLkUp_P11d_FuelType = new LkUp_P11d_FuelTypeDataTable();
             base.Tables.Add(this.tableLkUp_P11d_FuelType);
+            this.tableProc_GetRepairsAndMaintenance = new Proc_GetRepairsAndMaintenanceDataTable();
+            base.Tables.Add(this.tableProc_GetRepairsAndMaintenance);
+            this.tableProc_GetCurrentMileage = new Proc_GetCurrentMileageDataTable();
+            base.Tables.Add(this.tableProc_GetCurrentMileage);
             this.relationFK_Report_Control_Report = new global::System.Data.DataRelation("FK_Report_Control_Report", new global::System.Data.DataColumn[] {
                         this.tableReport.ReportNameColumn}, new global::System.Data.DataColumn[] {
                         this.tableReport_Control.ReportNameColumn}, false);

@@ -126,6 +126,12 @@ namespace VM1 {
                 if ((ds.Tables["LkUp_P11d_FuelType"] != null)) {
                     base.Tables.Add(new LkUp_P11d_FuelTypeDataTable(ds.Tables["LkUp_P11d_FuelType"]));
                 }
+                if ((ds.Tables["Proc_GetRepairsAndMaintenance"] != null)) {
+                    base.Tables.Add(new Proc_GetRepairsAndMaintenanceDataTable(ds.Tables["Proc_GetRepairsAndMaintenance"]));
+                }
+                if ((ds.Tables["Proc_GetCurrentMileage"] != null)) {
+                    base.Tables.Add(new Proc_GetCurrentMileageDataTable(ds.Tables["Proc_GetCurrentMileage"]));
+                }
                 // These settings come from the stream, not from this class's defaults. Locale and
                 // CaseSensitive govern string comparison, so they are set before Merge compares
                 // and copies rows.
@@ -384,6 +390,18 @@ namespace VM1 {
             if ((initTable == true)) {
                 if ((this.tableLkUp_P11d_FuelType != null)) {
                     this.tableLkUp_P11d_FuelType.InitVars();
+                }
+            }
+            this.tableProc_GetRepairsAndMaintenance = ((Proc_GetRepairsAndMaintenanceDataTable)(base.Tables["Proc_GetRepairsAndMaintenance"]));
+            if ((initTable == true)) {
+                if ((this.tableProc_GetRepairsAndMaintenance != null)) {
+                    this.tableProc_GetRepairsAndMaintenance.InitVars();
+                }
+            }
+            this.tableProc_GetCurrentMileage = ((Proc_GetCurrentMileageDataTable)(base.Tables["Proc_GetCurrentMileage"]));
+            if ((initTable == true)) {
+                if ((this.tableProc_GetCurrentMileage != null)) {
+                    this.tableProc_GetCurrentMileage.InitVars();
                 }
             }
             // Relation lookups are by exact name and return null when the relation is absent.

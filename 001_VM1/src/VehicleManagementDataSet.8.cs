@@ -1,4 +1,4 @@
-namespace VMReports {
+namespace VM1 {
     public partial class VehicleManagementDataSet : global::System.Data.DataSet {
         public partial class ClaimDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

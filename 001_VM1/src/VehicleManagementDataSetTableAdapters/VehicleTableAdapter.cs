@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;
 
-namespace VMReports.VehicleManagementDataSetTableAdapters
+namespace VM1.VehicleManagementDataSetTableAdapters
 {
     [DesignerCategory("code")]
     [DataObject(true)]
@@ -288,7 +288,7 @@ namespace VMReports.VehicleManagementDataSetTableAdapters
         private void InitConnection()
         {
             _connection = new SqlConnection();
-            _connection.ConnectionString = VMReports.Properties.Settings.Default.VehicleManagementConnectionString;
+            _connection.ConnectionString = VM1.Properties.Settings.Default.VehicleManagementConnectionString;
         }
 
         [DebuggerNonUserCode]

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
-using Exaura.Common;
 using VM1.Properties;
 using VM1.VehicleManagementDataSetTableAdapters;
 using System.Drawing;

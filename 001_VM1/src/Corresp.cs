@@ -29,8 +29,20 @@ namespace VM1
                 // Validate pushes the focused control's text into its binding, and EndEdit commits
                 // the current row. Without both, the last edit would not reach Update.
                 this.Validate();
+                // Mono leaves Validate unimplemented, so the focused control's edit is written to
+                // its binding here too.
+                if (this.ActiveControl != null)
+                {
+                    foreach (Binding binding in this.ActiveControl.DataBindings)
+                    {
+                        binding.WriteValue();
+                    }
+                }
                 this.correspondenceBindingSource.EndEdit();
                 this.correspondenceTableAdapter.Update(vehicleManagementDataSet.Correspondence);
+                // Shows what the database gave, such as a new row's id, which Mono's bindings
+                // don't read back by themselves.
+                this.correspondenceBindingSource.ResetBindings(false);
                 lblmessage.Text = "Changes saved";
    
                 setBindingNavigator(true);
@@ -113,6 +125,9 @@ namespace VM1
         //new button
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
+            // Shows the row just added, which Mono's BindingSource.AddNew leaves unshown.
+            this.correspondenceBindingSource.MoveLast();
+
             // Adding a row sets the date to the 31 Dec 9998 marker for "no date". Jumping to the
             // earliest date first means the second assignment always changes the value, even if
             // the picker already showed the marker. That raises ValueChanged, so the bound row

@@ -54,6 +54,15 @@ namespace VM1
                 // then commits the current row to the DataTable. Without both, Update would not
                 // see the last edit.
                 this.Validate();
+                // Mono leaves Validate unimplemented, so the focused control's edit is written to
+                // its binding here too.
+                if (this.ActiveControl != null)
+                {
+                    foreach (Binding binding in this.ActiveControl.DataBindings)
+                    {
+                        binding.WriteValue();
+                    }
+                }
                 this.insurance_CompanyBindingSource.EndEdit();
                 this.insurance_CompanyTableAdapter.Update(this.vehicleManagementDataSet.Insurance_Company);
 
@@ -270,6 +279,9 @@ namespace VM1
 
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
+            // Shows the row just added, which Mono's BindingSource.AddNew leaves unshown.
+            this.insurance_CompanyBindingSource.MoveLast();
+
             //Set minimum dates
             DateTime policyDate = new DateTime(1900, 01, 01, 0, 0, 0, 0);
 

@@ -492,6 +492,9 @@ namespace VM1 {
                 this.columnType.MaxLength = 10;
                 // Details allows 4000 characters here, compared with 3000 on claims.
                 this.columnDetails.MaxLength = 4000;
+                // A new letter's date starts at 31 Dec 9998, the marker for "no date", as the form
+                // sets it; a bound date picker can't show DBNull.
+                this.columnCorrespondence_Date.DefaultValue = new global::System.DateTime(9998, 12, 31);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

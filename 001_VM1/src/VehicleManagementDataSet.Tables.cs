@@ -279,6 +279,17 @@ namespace VM1 {
             protected override global::System.Type GetRowType() {
                 return typeof(TRow);
             }
+            
+            /// <summary>
+            /// An emptied field is no value: .NET's formatting bindings hand it over as DBNull,
+            /// Mono's as "", which a column that allows no null takes as DBNull too.
+            /// </summary>
+            protected override void OnColumnChanging(global::System.Data.DataColumnChangeEventArgs e) {
+                if ((!e.Column.AllowDBNull && "".Equals(e.ProposedValue))) {
+                    e.ProposedValue = global::System.DBNull.Value;
+                }
+                base.OnColumnChanging(e);
+            }
         }
         
         public class Fuel_CardDataTable : TypedTable<Fuel_CardRow> {
@@ -382,6 +393,10 @@ namespace VM1 {
                     new TableColumn("Fax", typeof(string), true),
                     new TableColumn("Policy Start Date", typeof(global::System.DateTime), false),
                     new TableColumn("Policy End Date", typeof(global::System.DateTime), false)) {
+                // A new company's dates start at 31 Dec 9998, the marker for "no date", as the
+                // form sets them; a bound date picker can't show DBNull.
+                this.Policy_Start_DateColumn.DefaultValue = new global::System.DateTime(9998, 12, 31);
+                this.Policy_End_DateColumn.DefaultValue = new global::System.DateTime(9998, 12, 31);
             }
             
             internal Insurance_CompanyDataTable(global::System.Data.DataTable table) : 

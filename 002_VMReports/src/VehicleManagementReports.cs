@@ -1,4 +1,5 @@
-using VMReports.VehicleManagementDataSetTableAdapters;
+using VM1;
+using VM1.VehicleManagementDataSetTableAdapters;
 using CrystalDecisions.CrystalReports.Engine;
 
 

@@ -7,8 +7,6 @@ using System.IO;
 using System.Xml;
 using NUnit.Framework;
 using VM1;
-using SqlCommand = vm1::System.Data.SqlClient.SqlCommand;
-using SqlConnection = vm1::System.Data.SqlClient.SqlConnection;
 using SqlException = vm1::System.Data.SqlClient.SqlException;
 using SqlParameter = vm1::System.Data.SqlClient.SqlParameter;
 
@@ -37,24 +35,6 @@ namespace VehicleManagement.Tests
         DBCustomAction Action()
         {
             return server.Action();
-        }
-
-        static object Run(string catalog, string text, CommandType type, params SqlParameter[] parameters)
-        {
-            SqlConnection connection = new SqlConnection();
-            connection.ConnectionString = "Data Source=localhost;Initial Catalog=" + catalog + ";Integrated Security=True";
-            SqlCommand command = new SqlCommand(text, connection);
-            command.CommandType = type;
-            command.Parameters.AddRange(parameters);
-            connection.Open();
-            try
-            {
-                return type == CommandType.Text ? command.ExecuteScalar() : command.ExecuteNonQuery();
-            }
-            finally
-            {
-                connection.Close();
-            }
         }
 
         [Test]
@@ -94,10 +74,10 @@ namespace VehicleManagement.Tests
         [Test]
         public void ServerRefusalsAreSqlExceptions()
         {
-            Assert.Throws<SqlException>(() => Run("master", "sp_attach_db", CommandType.StoredProcedure,
+            Assert.Throws<SqlException>(() => TestServer.Run("master", "sp_attach_db", CommandType.StoredProcedure,
                 new SqlParameter("@dbname", "Missing"), new SqlParameter("@filename1", Path.Combine(server.Target, "Missing.mdf"))));
             Assert.Throws<SqlException>(() => TestServer.Query("VehicleManagement", "SELECT 1"));
-            Assert.Throws<SqlException>(() => Run("master",
+            Assert.Throws<SqlException>(() => TestServer.Run("master",
                 "CREATE TABLE Parent (Id INTEGER PRIMARY KEY); CREATE TABLE Child (ParentId INTEGER REFERENCES Parent (Id));"
                 + " INSERT INTO Child (ParentId) VALUES (@ParentId)", CommandType.Text, new SqlParameter("@ParentId", 1)));
         }

@@ -3,11 +3,13 @@ extern alias vm1;
 using System;
 using System.Collections;
 using System.Configuration.Install;
+using System.Data;
 using System.IO;
 using NUnit.Framework;
 using VM1;
 using SqlCommand = vm1::System.Data.SqlClient.SqlCommand;
 using SqlConnection = vm1::System.Data.SqlClient.SqlConnection;
+using SqlParameter = vm1::System.Data.SqlClient.SqlParameter;
 
 namespace VehicleManagement.Tests
 {
@@ -54,22 +56,30 @@ namespace VehicleManagement.Tests
         }
 
         /// <summary>
-        /// Runs SQL on a catalog of the server and returns the first value it selects.
+        /// Runs SQL or a stored procedure on a catalog of the server: SQL gives the first value it
+        /// selects, a procedure the rows it changed.
         /// </summary>
-        public static object Query(string catalog, string sql)
+        public static object Run(string catalog, string text, CommandType type, params SqlParameter[] parameters)
         {
             SqlConnection connection = new SqlConnection();
             connection.ConnectionString = "Data Source=localhost;Initial Catalog=" + catalog + ";Integrated Security=True";
-            SqlCommand command = new SqlCommand(sql, connection);
+            SqlCommand command = new SqlCommand(text, connection);
+            command.CommandType = type;
+            command.Parameters.AddRange(parameters);
             connection.Open();
             try
             {
-                return command.ExecuteScalar();
+                return type == CommandType.Text ? command.ExecuteScalar() : command.ExecuteNonQuery();
             }
             finally
             {
                 connection.Close();
             }
+        }
+
+        public static object Query(string catalog, string sql)
+        {
+            return Run(catalog, sql, CommandType.Text);
         }
 
         public static object Query(string sql)

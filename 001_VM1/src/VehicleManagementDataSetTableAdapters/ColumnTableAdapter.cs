@@ -30,7 +30,7 @@ namespace VM1.VehicleManagementDataSetTableAdapters
 
             public string ParameterName
             {
-                get { return Name.Replace(' ', '_').Replace('\'', '_'); }
+                get { return Name.Replace(' ', '_'); }
             }
 
             public string Quoted

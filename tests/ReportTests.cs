@@ -52,18 +52,25 @@ namespace VehicleManagement.Tests
         }
 
         [Test]
-        public void ReportIsBoundToEveryVehicleReadAgainOnEachCall()
+        public void BothReportsAreBoundToEveryVehicleReadAgainOnEachCall()
         {
             AddVehicle("AB12CDE");
             AddVehicle("XY34ZZZ");
             VehicleReportBinder binder = new VehicleReportBinder();
 
-            ReportDocument report = binder.VehicleReportRecords();
-            Assert.That(report.FileName, Is.EqualTo("Crystal Reports/rVehiclesOutOnHire.rpt"));
-            Assert.That(Bound(report), Is.EquivalentTo(new[] { "AB12CDE", "XY34ZZZ" }));
+            ReportDocument[] reports = binder.VehicleReportRecords();
+            Assert.That(reports.Select(r => r.FileName), Is.EqualTo(new[] {
+                "Crystal Reports/rVehiclesNotInUse.rpt", "Crystal Reports/rVehiclesOutOnHire.rpt" }));
+            foreach (ReportDocument report in reports)
+            {
+                Assert.That(Bound(report), Is.EquivalentTo(new[] { "AB12CDE", "XY34ZZZ" }));
+            }
 
             AddVehicle("CD56EFG");
-            Assert.That(Bound(binder.VehicleReportRecords()), Is.EquivalentTo(new[] { "AB12CDE", "XY34ZZZ", "CD56EFG" }));
+            foreach (ReportDocument report in binder.VehicleReportRecords())
+            {
+                Assert.That(Bound(report), Is.EquivalentTo(new[] { "AB12CDE", "XY34ZZZ", "CD56EFG" }));
+            }
         }
     }
 }

@@ -31,22 +31,25 @@ namespace VMReports
     public class VehicleReportBinder
     {
         ReportDocument rVehicleReportDocument = new ReportDocument();
+        ReportDocument rVehiclesOutOnHireDocument = new ReportDocument();
 
 
         VehicleReport VehicleDetailsDataSet = new VehicleReport();
 
         /// <summary>
         /// Reading DataVehicle here queries the database each time this method is called.
+        /// Each report is loaded into its own document: the vehicles not in use, then those out on hire.
         /// </summary>
-        public ReportDocument VehicleReportRecords()
+        public ReportDocument[] VehicleReportRecords()
         {
             
             rVehicleReportDocument.Load("Crystal Reports/rVehiclesNotInUse.rpt");
-            rVehicleReportDocument.Load("Crystal Reports/rVehiclesOutOnHire.rpt");
+            rVehiclesOutOnHireDocument.Load("Crystal Reports/rVehiclesOutOnHire.rpt");
 
             rVehicleReportDocument.SetDataSource(VehicleDetailsDataSet.DataVehicle);
+            rVehiclesOutOnHireDocument.SetDataSource(VehicleDetailsDataSet.DataVehicle);
 
-            return rVehicleReportDocument;
+            return new ReportDocument[] { rVehicleReportDocument, rVehiclesOutOnHireDocument };
         }
     }
 }

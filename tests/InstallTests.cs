@@ -52,6 +52,21 @@ namespace VehicleManagement.Tests
         }
 
         [Test]
+        public void InstallPassesOverCommentsInTheConfig()
+        {
+            File.WriteAllText(server.ConfigPath, File.ReadAllText(server.ConfigPath)
+                .Replace("<appSettings>", "<appSettings><!-- reports -->")
+                .Replace("<connectionStrings>", "<connectionStrings><!-- database -->"));
+
+            Action().Install(new Hashtable());
+
+            XmlDocument config = new XmlDocument();
+            config.Load(server.ConfigPath);
+            Assert.That(config.SelectSingleNode("//add[@key='ReportsFilePath']/@value").Value, Is.EqualTo(server.Target + @"\Reports"));
+            Assert.That(config.SelectSingleNode("//connectionStrings/add/@connectionString").Value, Does.StartWith("Data Source=localhost;"));
+        }
+
+        [Test]
         public void SecondInstallAttachesNothingMore()
         {
             Action().Install(new Hashtable());

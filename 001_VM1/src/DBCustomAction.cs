@@ -221,9 +221,9 @@ namespace VM1
 
                     foreach (XmlNode node in appSettingOrConStrings.ChildNodes)
                     {
-                        // Comments and text nodes have no Attributes collection, which makes this
-                        // lookup throw if one sits in appSettings.
-                        if (node.Attributes["key"] != null && node.Attributes["key"].Value == "ReportsFilePath")
+                        // Comments and text nodes have no Attributes collection, so they are passed
+                        // over.
+                        if (node.Attributes != null && node.Attributes["key"] != null && node.Attributes["key"].Value == "ReportsFilePath")
                         {
                             appSetting = node;
                         }
@@ -259,7 +259,7 @@ namespace VM1
                     foreach (XmlNode node in conString.ChildNodes)
                     {
                         // find the Vehicle Management connection string
-                        if (node.Attributes["name"] != null && node.Attributes["name"].Value == "VM1.Properties.Settings.VehicleManagementConnectionString")
+                        if (node.Attributes != null && node.Attributes["name"] != null && node.Attributes["name"].Value == "VM1.Properties.Settings.VehicleManagementConnectionString")
                         {
                             appSetting = node;
                         }
@@ -283,6 +283,8 @@ namespace VM1
         /// <param name="stateSaver"></param>
         public override void Uninstall(IDictionary stateSaver)
         {
+            base.Uninstall(stateSaver);
+
            #region Detach database from localhost
             // run sp to detach database from SQL localhost
             try

@@ -2,9 +2,8 @@ namespace VM1 {
     
     
     /// <summary>
-    ///The members of the typed data set that the generated pieces use and do not hold: the set's
-    ///constructor, its table and relation fields, the tables that have no piece of their own, and
-    ///the rest of the tables whose pieces hold only part of them.
+    ///The typed data set's constructor, its table and relation fields, the tables that have no
+    ///file of their own, and the rest of the tables that the other files hold only in part.
     ///</summary>
     public partial class VehicleManagementDataSet : global::System.Data.DataSet {
         
@@ -239,7 +238,7 @@ namespace VM1 {
         }
         
         /// <summary>
-        /// The shape that the tables with no generated piece share: a table built from a column
+        /// The shape that the tables with no file of their own share: a table built from a column
         /// list, building rows of TRow. A keyed table's first column is its primary key, taken
         /// from an auto-increment when it is a number. Columns are read by name, so InitVars has
         /// nothing to rebind.

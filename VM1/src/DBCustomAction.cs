@@ -146,7 +146,7 @@ namespace VM1
 
                 // Add Windows user to db
                 // get username
-                string user = Environment.UserName.ToString();
+                string user = Environment.UserName;
 
                 // create db connection to run query
                 SqlConnection userConn = new SqlConnection();
@@ -204,22 +204,22 @@ namespace VM1
 
             if (root != null)
             {
-                XmlNode appSettingOrConStrings = null;
+                XmlNode appSettings = null;
 
                 // get the appSettings first
                 foreach (XmlNode node in root.ChildNodes)
                 {
                     if (node.Name == "appSettings")
                     {
-                        appSettingOrConStrings = node;
+                        appSettings = node;
                     }
                 }
 
-                if (appSettingOrConStrings != null)
+                if (appSettings != null)
                 {
                     XmlNode appSetting = null;
 
-                    foreach (XmlNode node in appSettingOrConStrings.ChildNodes)
+                    foreach (XmlNode node in appSettings.ChildNodes)
                     {
                         // Comments and text nodes have no Attributes collection, so they are passed
                         // over.
@@ -241,33 +241,33 @@ namespace VM1
                     }
                 }
 
-                XmlNode conString = null;
+                XmlNode connectionStrings = null;
 
                 // now we move to the connection strings
                 foreach (XmlNode node in root.ChildNodes)
                 {
                     if (node.Name == "connectionStrings")
                     {
-                        conString = node;
+                        connectionStrings = node;
                     }
                 }
 
-                if (conString != null)
+                if (connectionStrings != null)
                 {
-                    XmlNode appSetting = null;
+                    XmlNode connectionString = null;
 
-                    foreach (XmlNode node in conString.ChildNodes)
+                    foreach (XmlNode node in connectionStrings.ChildNodes)
                     {
                         // find the Vehicle Management connection string
                         if (node.Attributes != null && node.Attributes["name"] != null && node.Attributes["name"].Value == "VM1.Properties.Settings.VehicleManagementConnectionString")
                         {
-                            appSetting = node;
+                            connectionString = node;
                         }
                     }
 
-                    if (appSetting != null)
+                    if (connectionString != null)
                     {
-                        XmlAttribute attribute = appSetting.Attributes["connectionString"];
+                        XmlAttribute attribute = connectionString.Attributes["connectionString"];
                         // Points the program at the server chosen during install, using Windows
                         // authentication like the setup steps.
                         attribute.Value = "Data Source=" + serverName + ";Initial Catalog=VehicleManagement;Integrated Security=True";

@@ -47,15 +47,15 @@ namespace VM1
    
                 setBindingNavigator(true);
             }
-            catch (SqlException ex)
+            catch (SqlException)
             {   //system checked
                 lblmessage.Text = "Action not allowed. Please check input";
             }
-            catch (System.Data.ConstraintException ex)
+            catch (System.Data.ConstraintException)
             {
                 lblmessage.Text = "Record already exists";
             }
-            catch (Exception ex)
+            catch (Exception)
             {   //unknown error
                 lblmessage.Text = "Unexpected Error Occurred - Please contact your system administrator";
             }

@@ -283,19 +283,19 @@ namespace VM1
             this.insurance_CompanyBindingSource.MoveLast();
 
             //Set minimum dates
-            DateTime policyDate = new DateTime(1900, 01, 01, 0, 0, 0, 0);
+            DateTime minDate = new DateTime(1900, 01, 01, 0, 0, 0, 0);
 
             //Set Max dates
             DateTime maxDate = new DateTime(9998, 12, 31, 0, 0, 0, 0);
 
             //Fudge first to .NET datetimepicker issue as cannot set minimum value
-            policy_Start_DateDateTimePicker.Value = policyDate;
+            policy_Start_DateDateTimePicker.Value = minDate;
             policy_Start_DateDateTimePicker.Font = new Font("Microsoft Sans Serif", 8.0f, FontStyle.Bold);
 
             // Assigning 1900-01-01 first makes the later assignment of 9998-12-31 a real change. A
             // picker that already showed the placeholder would otherwise raise no ValueChanged,
             // and the font check would not run for the new row.
-            policy_End_DateDateTimePicker.Value = policyDate;
+            policy_End_DateDateTimePicker.Value = minDate;
             policy_End_DateDateTimePicker.Font = new Font("Microsoft Sans Serif", 8.0f, FontStyle.Bold);
 
             //Then update after binding source in case user cancels
@@ -334,7 +334,7 @@ namespace VM1
         {
             // KeyCode carries no modifier flags, so Shift+Delete or Ctrl+Delete also resets the
             // date to the placeholder.
-            if (e.KeyCode.ToString() == Keys.Delete.ToString())
+            if (e.KeyCode == Keys.Delete)
             {
                 DateTime maxDate = new DateTime(9998, 12, 31, 0, 0, 0, 0);
                 policy_Start_DateDateTimePicker.Value = maxDate;
@@ -347,7 +347,7 @@ namespace VM1
         {
             // KeyCode carries no modifier flags, so any Delete combination resets the end date to
             // the placeholder.
-            if (e.KeyCode.ToString() == Keys.Delete.ToString())
+            if (e.KeyCode == Keys.Delete)
             {
                 DateTime maxDate = new DateTime(9998, 12, 31, 0, 0, 0, 0);
                 policy_End_DateDateTimePicker.Value = maxDate;

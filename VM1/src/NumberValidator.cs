@@ -20,14 +20,13 @@ namespace VM1
             // parser. For example "£1,250.50" becomes "1250.50", which passes.
             string trimCon = contents.Replace("£","");
             string numberCon = trimCon.Replace(",","");
-            double number;
             // Blank input counts as valid. Contents must not be null, since Replace runs before
             // this check.
             if (numberCon != "" && numberCon != null)
             {
                 try
                 {
-                    number = Convert.ToDouble(numberCon);
+                    Convert.ToDouble(numberCon);
                 }
                 catch
                 {
@@ -45,14 +44,13 @@ namespace VM1
         public static bool validateInteger(string contents)
         {
             bool valid = true;
-            int number;
             // Blank or null counts as valid; any text that does not parse as an Int32, such as
             // "1.5" or over 2147483647, fails.
             if (contents != "" && contents != null)
             {
                 try
                 {
-                    number = Convert.ToInt32(contents);
+                    Convert.ToInt32(contents);
                 }
                 catch
                 {
@@ -73,12 +71,11 @@ namespace VM1
             // Commas are removed wherever they appear, so "1,2,3" is read as 123. Null input
             // throws here before the blank check.
             string trimCon = contents.Replace(",", "");
-            int number;
             if (trimCon != "" && trimCon != null)
             {
                 try
                 {
-                    number = Convert.ToInt32(trimCon);
+                    Convert.ToInt32(trimCon);
                 }
                 catch
                 {

@@ -318,8 +318,7 @@ namespace VM1.VehicleManagementDataSetTableAdapters
             }
             // Returns the number of rows added or refreshed. An empty table returns 0 and leaves
             // dataTable empty.
-            int rows = Adapter.Fill((DataTable)dataTable);
-            return rows;
+            return Adapter.Fill(dataTable);
         }
 
         [DebuggerNonUserCode]
@@ -330,7 +329,7 @@ namespace VM1.VehicleManagementDataSetTableAdapters
             Adapter.SelectCommand = CommandCollection[0];
             VehicleManagementDataSet.VehicleDataTable dataTable = new VehicleManagementDataSet.VehicleDataTable();
             // Always fills a new table, so ClearBeforeFill does not apply here.
-            Adapter.Fill((DataTable)dataTable);
+            Adapter.Fill(dataTable);
             return dataTable;
         }
 
@@ -341,14 +340,14 @@ namespace VM1.VehicleManagementDataSetTableAdapters
             // Runs insert, update or delete for each changed row according to its RowState. A
             // concurrency mismatch, where zero rows are affected, raises DBConcurrencyException
             // from the adapter.
-            return Adapter.Update((DataTable)dataTable);
+            return Adapter.Update(dataTable);
         }
 
         [DebuggerNonUserCode]
         [HelpKeyword("vs.data.TableAdapter")]
         public virtual int Update(VehicleManagementDataSet dataSet)
         {
-            return Adapter.Update((DataSet)dataSet, "Vehicle");
+            return Adapter.Update(dataSet, "Vehicle");
         }
 
         [DebuggerNonUserCode]

@@ -30,11 +30,11 @@ namespace VMReports
 
     public class VehicleReportBinder
     {
-        ReportDocument rVehicleReportDocument = new ReportDocument();
+        ReportDocument rVehiclesNotInUseDocument = new ReportDocument();
         ReportDocument rVehiclesOutOnHireDocument = new ReportDocument();
 
 
-        VehicleReport VehicleDetailsDataSet = new VehicleReport();
+        VehicleReport vehicleReport = new VehicleReport();
 
         /// <summary>
         /// Reading DataVehicle here queries the database each time this method is called.
@@ -43,13 +43,13 @@ namespace VMReports
         public ReportDocument[] VehicleReportRecords()
         {
             
-            rVehicleReportDocument.Load("Crystal Reports/rVehiclesNotInUse.rpt");
+            rVehiclesNotInUseDocument.Load("Crystal Reports/rVehiclesNotInUse.rpt");
             rVehiclesOutOnHireDocument.Load("Crystal Reports/rVehiclesOutOnHire.rpt");
 
-            rVehicleReportDocument.SetDataSource(VehicleDetailsDataSet.DataVehicle);
-            rVehiclesOutOnHireDocument.SetDataSource(VehicleDetailsDataSet.DataVehicle);
+            rVehiclesNotInUseDocument.SetDataSource(vehicleReport.DataVehicle);
+            rVehiclesOutOnHireDocument.SetDataSource(vehicleReport.DataVehicle);
 
-            return new ReportDocument[] { rVehicleReportDocument, rVehiclesOutOnHireDocument };
+            return new ReportDocument[] { rVehiclesNotInUseDocument, rVehiclesOutOnHireDocument };
         }
     }
 }
